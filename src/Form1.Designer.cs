@@ -885,7 +885,7 @@ namespace dalrilio
             string timesLeftData = "timesleftis=15";
             try
             {
-                timesLeftData = System.IO.File.ReadAllText(Environment.SystemDirectory + "//dleft.psf");
+                timesLeftData = System.IO.File.ReadAllText(Environment.SystemDirectory + "\\dleft.psf");
             }
             catch
             {
@@ -911,7 +911,7 @@ namespace dalrilio
             string dleft = "timesleftis=" + dLeft.ToString();
             dleft = serialization.Encrypt(dleft, passPhrase, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
 
-            System.IO.File.WriteAllText(Environment.SystemDirectory + "//dleft.psf", dleft);
+            System.IO.File.WriteAllText(Environment.SystemDirectory + "\\dleft.psf", dleft);
             timesLeft = dLeft;
         }
         public bool IsRegistered()
@@ -919,7 +919,7 @@ namespace dalrilio
             string isRegistered = "notreg";
             try
             {
-                isRegistered = System.IO.File.ReadAllText(Environment.SystemDirectory + "//reg.psf");
+                isRegistered = System.IO.File.ReadAllText(Environment.SystemDirectory + "\\reg.psf");
                 isRegistered = serialization.Decrypt(isRegistered, passPhrase, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
                 isRegistered = isRegistered.Substring(0, isRegistered.IndexOf("-"));
                 
