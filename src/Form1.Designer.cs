@@ -1376,7 +1376,7 @@ namespace dalrilio
                 System.Drawing.Graphics.FromImage(myDrawningPartOfMyMainImage);
             myDrawning.DrawImage(myImage, new System.Drawing.Rectangle((int)border_width, (int)border_width, myImage.Width, myImage.Height), new System.Drawing.Rectangle(0, 0, myImage.Width, myImage.Height), System.Drawing.GraphicsUnit.Pixel);
 
-            return myImage;
+            return myDrawningPartOfMyMainImage;
 
         }
         #endregion
@@ -1444,7 +1444,6 @@ namespace dalrilio
                     myFontColor = System.Drawing.Color.FromArgb(Convert.ToInt32(colorsetting[0]));
                 }
 
-                System.Drawing.Graphics myDrawing = System.Drawing.Graphics.FromImage(myimage);
                 System.Drawing.Point myStringPosition = this.ParsePosition(myimage.Size, myText, myFont);
                 if (border != null)
                 {
@@ -1469,6 +1468,7 @@ namespace dalrilio
                 }
 
 
+                System.Drawing.Graphics myDrawing = System.Drawing.Graphics.FromImage(myimage);
                 myDrawing.DrawString(myText, myFont, new System.Drawing.SolidBrush(myFontColor), myStringPosition.X, myStringPosition.Y);
             }
 
