@@ -100,10 +100,10 @@ namespace dalrilio.Tests
             return photo;
         }
 
-        public static string SavePhoto(string folder, string name, Color color)
+        public static string SavePhoto(string folder, string name, int width, int height, Color color)
         {
             string path = System.IO.Path.Combine(folder, name);
-            H.Photo(60, 40, color).Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            H.Photo(width, height, color).Save(path, System.Drawing.Imaging.ImageFormat.Png);
             return path;
         }
 
