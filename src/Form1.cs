@@ -134,7 +134,13 @@ namespace dalrilio
                 zoomImageIndex = imagelist.Items.Count - 1;
             }
             imagelist.SelectedIndex = zoomImageIndex;
-            zoompic.Image = System.Drawing.Image.FromFile(imagelist.Items[zoomImageIndex].ToString());
+            try
+            {
+                zoompic.Image = System.Drawing.Image.FromFile(imagelist.Items[zoomImageIndex].ToString());
+            }
+            catch
+            {
+            }
         }
         #endregion
 
@@ -143,7 +149,13 @@ namespace dalrilio
             // images and imagelist.Items hold the same paths in the same order, because
             // AddImageToList adds to both. That lets the list index be used on images.
             zoomImageIndex = imagelist.SelectedIndex;
-            zoompic.Image = System.Drawing.Image.FromFile(images[zoomImageIndex]);
+            try
+            {
+                zoompic.Image = System.Drawing.Image.FromFile(images[zoomImageIndex]);
+            }
+            catch
+            {
+            }
         }
 
         private void add_photos_button_MouseClick(object sender, MouseEventArgs e)

@@ -46,9 +46,11 @@ namespace dalrilio.Tests
             }
             using (Form1 form = FormWithPhotos(Color.Red, Color.Green, Color.Blue))
             {
+                string notAnImage = Path.GetTempFileName();
+                form.AddImageToList(notAnImage);
                 ListBox list = H.Get<ListBox>(form, "imagelist");
                 H.Click(form, "previous_image_MouseClick");
-                Assert.Equal(2, list.SelectedIndex);
+                Assert.Equal(3, list.SelectedIndex);
                 H.Click(form, "next_image_bottom_MouseClick");
                 Assert.Equal(0, list.SelectedIndex);
                 H.Click(form, "next_image_MouseClick");
