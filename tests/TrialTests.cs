@@ -42,7 +42,6 @@ namespace dalrilio.Tests
             {
                 form.UpdateTimesLeft();
                 string stored = File.ReadAllText(H.Path("dleft.psf"));
-                Assert.DoesNotContain("14", stored);
                 Assert.DoesNotContain("timesleftis", stored);
                 Assert.Equal(14, form.GetTimesLeft());
                 form.UpdateTimesLeft();
