@@ -51,12 +51,12 @@ namespace dalrilio
             // 
             // trial_button
             // 
+            this.trial_button.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.trial_button.Location = new System.Drawing.Point(165, 85);
             this.trial_button.Name = "trial_button";
             this.trial_button.Size = new System.Drawing.Size(140, 25);
             this.trial_button.TabIndex = 2;
             this.trial_button.Text = "Continue the trial";
-            this.trial_button.Click += new System.EventHandler(this.trial_button_Click);
             // 
             // register
             // 

@@ -36,10 +36,5 @@ namespace dalrilio
                 MessageBox.Show("The licence key was not accepted.", "Register", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-
-        private void trial_button_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
     }
 }
