@@ -1354,7 +1354,10 @@ namespace dalrilio
             int myImageHeight = myImage.Height * 5;
 
             System.Drawing.Graphics myDrawingFill = System.Drawing.Graphics.FromImage(myImage);
-            myDrawingFill.DrawLine(new System.Drawing.Pen(myColor, myImageHeight), 0, 0, myImage.Width, 0);
+            System.Drawing.Pen myPen = new System.Drawing.Pen(myColor, myImageHeight);
+            myDrawingFill.DrawLine(myPen, 0, 0, myImage.Width, 0);
+            myPen.Dispose();
+            myDrawingFill.Dispose();
 
             return myImage;
 
@@ -1363,7 +1366,10 @@ namespace dalrilio
         {
             int myImageHeight = border_width;
 
-            System.Drawing.Graphics myDrawingFill = System.Drawing.Graphics.FromImage(myImage); myDrawingFill.DrawLine(new System.Drawing.Pen(myColor, myImageHeight), x1, y1, x2, y2);
+            System.Drawing.Pen myPen = new System.Drawing.Pen(myColor, myImageHeight);
+            System.Drawing.Graphics myDrawingFill = System.Drawing.Graphics.FromImage(myImage); myDrawingFill.DrawLine(myPen, x1, y1, x2, y2);
+            myPen.Dispose();
+            myDrawingFill.Dispose();
             return myImage;
 
         }
@@ -1375,6 +1381,8 @@ namespace dalrilio
             System.Drawing.Graphics myDrawning =
                 System.Drawing.Graphics.FromImage(myDrawningPartOfMyMainImage);
             myDrawning.DrawImage(myImage, new System.Drawing.Rectangle((int)border_width, (int)border_width, myImage.Width, myImage.Height), new System.Drawing.Rectangle(0, 0, myImage.Width, myImage.Height), System.Drawing.GraphicsUnit.Pixel);
+            myDrawning.Dispose();
+            myDrawingImage.Dispose();
 
             return myDrawningPartOfMyMainImage;
 
@@ -1469,7 +1477,11 @@ namespace dalrilio
 
 
                 System.Drawing.Graphics myDrawing = System.Drawing.Graphics.FromImage(myimage);
-                myDrawing.DrawString(myText, myFont, new System.Drawing.SolidBrush(myFontColor), myStringPosition.X, myStringPosition.Y);
+                System.Drawing.SolidBrush myBrush = new System.Drawing.SolidBrush(myFontColor);
+                myDrawing.DrawString(myText, myFont, myBrush, myStringPosition.X, myStringPosition.Y);
+                myBrush.Dispose();
+                myDrawing.Dispose();
+                myFont.Dispose();
             }
 
 

@@ -366,6 +366,8 @@ namespace dalrilio
                         string watermarkLocation = System.IO.File.ReadAllText(Environment.SystemDirectory + "\\watermark.psf");
                         System.Drawing.Image watermarkImage = System.Drawing.Image.FromFile(watermarkLocation);
                         g.DrawImage(watermarkImage, this.ParseWatermarkPosition(myImage.Size, watermarkImage.Size));
+                        g.Dispose();
+                        watermarkImage.Dispose();
                         
                     }
 
@@ -376,6 +378,8 @@ namespace dalrilio
                     // throws here, and the per-image catch reports it.
                     image = image.Insert(image.LastIndexOf("."), "_dalrilio");
                     result.Save(image);
+                    result.Dispose();
+                    myImage.Dispose();
 
                 }
                 catch
