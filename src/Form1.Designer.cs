@@ -1007,6 +1007,7 @@ namespace dalrilio
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 1].ToString());
                 right_pic_1.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1017,6 +1018,7 @@ namespace dalrilio
 
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 2].ToString());
                 right_pic_2.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1025,6 +1027,7 @@ namespace dalrilio
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 3].ToString());
                 right_pic_3.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1034,6 +1037,7 @@ namespace dalrilio
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 4].ToString());
                 right_pic_4.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1042,6 +1046,7 @@ namespace dalrilio
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 5].ToString());
                 right_pic_5.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1051,6 +1056,7 @@ namespace dalrilio
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 6].ToString());
                 right_pic_6.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1059,6 +1065,7 @@ namespace dalrilio
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 7].ToString());
                 right_pic_7.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1067,6 +1074,7 @@ namespace dalrilio
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 8].ToString());
                 right_pic_8.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                x.Dispose();
             }
             catch
             {
@@ -1140,7 +1148,9 @@ namespace dalrilio
                     pbx.BorderStyle = BorderStyle.FixedSingle;
                     pbx.BackColor = System.Drawing.Color.Black;
                     Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imageListIndexLocation].ToString());
+                    System.Drawing.Image oldZoomImage = zoompic.Image;
                     zoompic.Image = (System.Drawing.Image)x;
+                    oldZoomImage?.Dispose();
                 }
                 catch
                 {
@@ -1163,7 +1173,9 @@ namespace dalrilio
                     zoomImageIndex++;
                 }
                 imagelist.SelectedIndex = zoomImageIndex;
+                System.Drawing.Image oldZoomImage = zoompic.Image;
                 zoompic.Image = System.Drawing.Image.FromFile(imagelist.Items[zoomImageIndex].ToString());
+                oldZoomImage?.Dispose();
             }
             catch
             {

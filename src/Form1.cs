@@ -136,7 +136,9 @@ namespace dalrilio
             imagelist.SelectedIndex = zoomImageIndex;
             try
             {
+                System.Drawing.Image oldZoomImage = zoompic.Image;
                 zoompic.Image = System.Drawing.Image.FromFile(imagelist.Items[zoomImageIndex].ToString());
+                oldZoomImage?.Dispose();
             }
             catch
             {
@@ -151,7 +153,9 @@ namespace dalrilio
             zoomImageIndex = imagelist.SelectedIndex;
             try
             {
+                System.Drawing.Image oldZoomImage = zoompic.Image;
                 zoompic.Image = System.Drawing.Image.FromFile(images[zoomImageIndex]);
+                oldZoomImage?.Dispose();
             }
             catch
             {
