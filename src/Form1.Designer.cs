@@ -1448,7 +1448,7 @@ namespace dalrilio
             {
 
                 System.Drawing.FontStyle fm = this.ParseFontStyle(myfontsettings[1]);
-                float fsize = float.Parse(myfontsettings[2]);
+                float fsize = float.Parse(myfontsettings[2].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                 string fName = myfontsettings[0];
                 System.Drawing.Font myFont = new System.Drawing.Font(fName, fsize, fm);
                 myText = myText_label.Text.ToString();
