@@ -12,6 +12,7 @@ namespace dalrilio
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private bool topPanel_mouse_down = false;
+        private System.Drawing.Size topPanel_grab_offset;
         private List<string> images = new List<string>();
         private int zoomImageIndex = 0;
         private bool registered = false;
@@ -872,12 +873,13 @@ namespace dalrilio
         private void top_panel_MouseDown(object sender, MouseEventArgs e)
         {
             topPanel_mouse_down = true;
+            topPanel_grab_offset = new System.Drawing.Size(System.Windows.Forms.Cursor.Position.X - this.DesktopLocation.X, System.Windows.Forms.Cursor.Position.Y - this.DesktopLocation.Y);
         }
         private void top_panel_MouseMove(object sender, MouseEventArgs e)
         {
             if (topPanel_mouse_down)
             {
-                this.DesktopLocation = System.Windows.Forms.Cursor.Position;
+                this.DesktopLocation = System.Windows.Forms.Cursor.Position - topPanel_grab_offset;
             }
         }
         public int GetTimesLeft()

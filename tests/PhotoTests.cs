@@ -166,13 +166,16 @@ namespace dalrilio.Tests
                 Assert.True(form.ShowInTaskbar);
                 Assert.Equal(new Size(700, 500), form.Size);
 
+                form.DesktopLocation = new Point(100, 100);
+                Cursor.Position = new Point(150, 120);
                 H.Click(form, "top_panel_MouseDown");
+                Cursor.Position = new Point(200, 150);
                 H.Click(form, "top_panel_MouseMove");
-                Assert.Equal(Cursor.Position, form.DesktopLocation);
+                Assert.Equal(new Point(150, 130), form.DesktopLocation);
                 H.Click(form, "top_panel_MouseUp");
-                form.DesktopLocation = new Point(Cursor.Position.X + 7, Cursor.Position.Y + 7);
+                Cursor.Position = new Point(300, 300);
                 H.Click(form, "top_panel_MouseMove");
-                Assert.NotEqual(Cursor.Position, form.DesktopLocation);
+                Assert.Equal(new Point(150, 130), form.DesktopLocation);
 
                 string path = Environment.GetEnvironmentVariable("PATH");
                 try
