@@ -381,7 +381,7 @@ namespace dalrilio
                     // e.g. "C:\pics\a.jpg" becomes "C:\pics\a_dalrilio.jpg". A path with no dot
                     // throws here, and the per-image catch reports it.
                     image = image.Insert(image.LastIndexOf("."), "_dalrilio");
-                    result.Save(image);
+                    result.Save(image, myImage.RawFormat);
                     result.Dispose();
                     myImage.Dispose();
 

@@ -141,6 +141,9 @@ namespace dalrilio.Tests
                 form.AddImageToList(H.SavePhoto(folder, "a.png", 200, 100, Color.White));
                 form.AddImageToList(Path.Combine(folder, "bad.png"));
                 form.AddImageToList(H.SavePhoto(folder, "c.d.png", 200, 100, Color.White));
+                File.WriteAllText(H.Path("border.psf"), "image\n10px\n" + Color.Blue.ToArgb());
+                H.Photo(200, 100, Color.White).Save(Path.Combine(folder, "e.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+                form.AddImageToList(Path.Combine(folder, "e.jpg"));
                 Assert.Equal(new[] { "Error", "Success!" }, H.Answer(() => H.Click(form, "dalrilio_MouseClick")));
                 Assert.False(File.Exists(Path.Combine(folder, "bad_dalrilio.png")));
                 foreach (string stamped in new[] { "a_dalrilio.png", "c.d_dalrilio.png" })
@@ -149,6 +152,10 @@ namespace dalrilio.Tests
                     {
                         Assert.True(H.Count(copy, Color.Black) > 0);
                     }
+                }
+                using (var copy = Image.FromFile(Path.Combine(folder, "e_dalrilio.jpg")))
+                {
+                    Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, copy.RawFormat);
                 }
                 Assert.Equal(0, H.Count(new Bitmap(Path.Combine(folder, "a.png")), Color.Black));
             }
