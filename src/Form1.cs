@@ -322,7 +322,7 @@ namespace dalrilio
         private void dalrilio_MouseClick(object sender, MouseEventArgs e)
         {
             // pictureBox1 is stretched over the whole 700x500 client area while the batch runs. It
-            // is hidden again at 1870.
+            // is hidden again once the success box is closed.
             this.pictureBox1.Visible = true;
             this.pictureBox1.Location = new System.Drawing.Point(0, 0);
             this.pictureBox1.Size = new System.Drawing.Size(700, 500);
@@ -359,7 +359,7 @@ namespace dalrilio
                     System.Drawing.Image myImage = System.Drawing.Image.FromFile(image);
 
                     
-                    // This must match the sentinel text timer1_Tick writes at 1906 and 1918. Any
+                    // This must match the sentinel text timer1_Tick writes for no watermark. Any
                     // other label text makes the loop read watermark.psf and draw the image.
                     if (this.image_watermark.Text != "No watermark set!")
                     {
@@ -488,7 +488,7 @@ namespace dalrilio
 
         /// <summary>
         /// Minimize shrinks the form to 0x0 and drops it from the taskbar. Only the tray icon click
-        /// at 1961 restores it.
+        /// (notifyIcon1_Click) restores it.
         /// </summary>
         private void minimize_panel_MouseClick(object sender, MouseEventArgs e)
         {
