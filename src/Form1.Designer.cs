@@ -1008,7 +1008,7 @@ namespace dalrilio
             try
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 1].ToString());
-                right_pic_1.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_1.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1019,7 +1019,7 @@ namespace dalrilio
             {
 
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 2].ToString());
-                right_pic_2.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_2.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1028,7 +1028,7 @@ namespace dalrilio
             try
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 3].ToString());
-                right_pic_3.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_3.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1038,7 +1038,7 @@ namespace dalrilio
             try
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 4].ToString());
-                right_pic_4.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_4.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1047,7 +1047,7 @@ namespace dalrilio
             try
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 5].ToString());
-                right_pic_5.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_5.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1057,7 +1057,7 @@ namespace dalrilio
             try
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 6].ToString());
-                right_pic_6.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_6.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1066,7 +1066,7 @@ namespace dalrilio
             try
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 7].ToString());
-                right_pic_7.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_7.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1075,7 +1075,7 @@ namespace dalrilio
             try
             {
                 Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 8].ToString());
-                right_pic_8.Image = x.GetThumbnailImage(60, 42, null, new IntPtr());
+                right_pic_8.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
                 x.Dispose();
             }
             catch
@@ -1151,7 +1151,7 @@ namespace dalrilio
                     pbx.BackColor = System.Drawing.Color.Black;
                     Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imageListIndexLocation].ToString());
                     System.Drawing.Image oldZoomImage = zoompic.Image;
-                    zoompic.Image = (System.Drawing.Image)x;
+                    zoompic.Image = x;
                     oldZoomImage?.Dispose();
                 }
                 catch
@@ -1453,7 +1453,7 @@ namespace dalrilio
                 float fsize = float.Parse(myfontsettings[2].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                 string fName = myfontsettings[0];
                 System.Drawing.Font myFont = new System.Drawing.Font(fName, fsize, fm);
-                myText = myText_label.Text.ToString();
+                myText = myText_label.Text;
 
                 if (!registered)
                 {

@@ -353,7 +353,7 @@ namespace dalrilio
             // The success box below appears even if every image failed.
             for (int i = 0; i < images.Count; i++)
             {
-                string image = images[i].ToString();
+                string image = images[i];
                 try
                 {
                     System.Drawing.Image myImage = System.Drawing.Image.FromFile(image);
