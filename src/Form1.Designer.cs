@@ -1108,8 +1108,7 @@ namespace dalrilio
                     }
                     for (int i = 0; i < imgPath.FileNames.Length; i++)
                     {
-                        string path = imgPath.FileNames[i];
-                        AddImageToList(path);
+                        AddImageToList(imgPath.FileNames[i]);
                     }
                     Update_ImageSidebar();
                 }
@@ -1199,8 +1198,7 @@ namespace dalrilio
         }
         public void ImageCount()
         {
-            int c = imagelist.Items.Count;
-            Update_ImageCount(c);
+            Update_ImageCount(imagelist.Items.Count);
         }
         public void OpenSetBorder()
         {
@@ -1378,9 +1376,7 @@ namespace dalrilio
         }
         public System.Drawing.Image FillImage(int border_width, System.Drawing.Image myImage, System.Drawing.Color myColor, int x1, int x2, int y1, int y2)
         {
-            int myImageHeight = border_width;
-
-            System.Drawing.Pen myPen = new System.Drawing.Pen(myColor, myImageHeight);
+            System.Drawing.Pen myPen = new System.Drawing.Pen(myColor, border_width);
             System.Drawing.Graphics myDrawingFill = System.Drawing.Graphics.FromImage(myImage); myDrawingFill.DrawLine(myPen, x1, y1, x2, y2);
             myPen.Dispose();
             myDrawingFill.Dispose();
@@ -1391,14 +1387,14 @@ namespace dalrilio
         {
             System.Drawing.Graphics myDrawingImage = System.Drawing.Graphics.FromImage(myImage);
             System.Drawing.Bitmap myMainImage = new System.Drawing.Bitmap(myImage.Width + (int)border_width * 2, myImage.Height + (int)border_width * 2);
-            System.Drawing.Image myDrawningPartOfMyMainImage = this.FillImage(myMainImage, borderColor);
+            this.FillImage(myMainImage, borderColor);
             System.Drawing.Graphics myDrawning =
-                System.Drawing.Graphics.FromImage(myDrawningPartOfMyMainImage);
+                System.Drawing.Graphics.FromImage(myMainImage);
             myDrawning.DrawImage(myImage, new System.Drawing.Rectangle((int)border_width, (int)border_width, myImage.Width, myImage.Height), new System.Drawing.Rectangle(0, 0, myImage.Width, myImage.Height), System.Drawing.GraphicsUnit.Pixel);
             myDrawning.Dispose();
             myDrawingImage.Dispose();
 
-            return myDrawningPartOfMyMainImage;
+            return myMainImage;
 
         }
         #endregion
@@ -1449,10 +1445,7 @@ namespace dalrilio
             if (myfontsettings != null)
             {
 
-                System.Drawing.FontStyle fm = this.ParseFontStyle(myfontsettings[1]);
-                float fsize = float.Parse(myfontsettings[2].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
-                string fName = myfontsettings[0];
-                System.Drawing.Font myFont = new System.Drawing.Font(fName, fsize, fm);
+                System.Drawing.Font myFont = new System.Drawing.Font(myfontsettings[0], float.Parse(myfontsettings[2].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture), this.ParseFontStyle(myfontsettings[1]));
                 myText = myText_label.Text;
 
                 if (!registered)
@@ -1479,11 +1472,7 @@ namespace dalrilio
                     }
                     if (border_choice == "text")
                     {
-                        int _x1 = myStringPosition.X - 3;
-                        int _x2 = myimage.Width + border_width * 3;
-                        int _y1 = myStringPosition.Y + 5;
-                        int _y2 = myStringPosition.Y + 5;
-                        myimage = this.FillImage(border_width + myFont.Height + 5, myimage, System.Drawing.Color.FromArgb(border_transparency), _x1, _x2, _y1, _y2);
+                        myimage = this.FillImage(border_width + myFont.Height + 5, myimage, System.Drawing.Color.FromArgb(border_transparency), myStringPosition.X - 3, myimage.Width + border_width * 3, myStringPosition.Y + 5, myStringPosition.Y + 5);
 
                     }
 
@@ -1513,23 +1502,13 @@ namespace dalrilio
         #region Calculate font region on string
         public System.Drawing.Size CalculateFontRegion(System.Drawing.Font myFont, string text)
         {
-            int textLength = text.Length;
-            int fFontHeigth = (int)myFont.Size;
+            int fontHeight = (int)myFont.Size;
             if (myFont.Bold)
             {
 
-                fFontHeigth = fFontHeigth + fFontHeigth / 8;
+                fontHeight = fontHeight + fontHeight / 8;
             }
-            int fHeight = myFont.Height;
-
-
-            int height_;
-            int width_;
-            height_ = fHeight;
-            width_ = (textLength * fFontHeigth);
-
-            System.Drawing.Size sizeOfTextRegion = new System.Drawing.Size(width_, height_);
-            return sizeOfTextRegion;
+            return new System.Drawing.Size(text.Length * fontHeight, myFont.Height);
         }
         #endregion
 
