@@ -1007,9 +1007,9 @@ namespace dalrilio
 
             try
             {
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 1].ToString());
-                right_pic_1.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 1].ToString());
+                right_pic_1.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
             }
             catch
             {
@@ -1018,37 +1018,18 @@ namespace dalrilio
             try
             {
 
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 2].ToString());
-                right_pic_2.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 2].ToString());
+                right_pic_2.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
             }
             catch
             {
             }
             try
             {
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 3].ToString());
-                right_pic_3.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
-            }
-            catch
-            {
-            }
-
-            try
-            {
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 4].ToString());
-                right_pic_4.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
-            }
-            catch
-            {
-            }
-            try
-            {
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 5].ToString());
-                right_pic_5.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 3].ToString());
+                right_pic_3.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
             }
             catch
             {
@@ -1056,27 +1037,46 @@ namespace dalrilio
 
             try
             {
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 6].ToString());
-                right_pic_6.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 4].ToString());
+                right_pic_4.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
             }
             catch
             {
             }
             try
             {
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 7].ToString());
-                right_pic_7.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 5].ToString());
+                right_pic_5.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 6].ToString());
+                right_pic_6.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
             }
             catch
             {
             }
             try
             {
-                Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 8].ToString());
-                right_pic_8.Image = x.GetThumbnailImage(60, 42, null, IntPtr.Zero);
-                x.Dispose();
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 7].ToString());
+                right_pic_7.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
+            }
+            catch
+            {
+            }
+            try
+            {
+                Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imagelist.Items.Count - 8].ToString());
+                right_pic_8.Image = photo.GetThumbnailImage(60, 42, null, IntPtr.Zero);
+                photo.Dispose();
             }
             catch
             {
@@ -1085,30 +1085,30 @@ namespace dalrilio
         }
         public void AddImage()
         {
-            OpenFileDialog imgPath = new OpenFileDialog();
-            imgPath.Filter = "Images(gif,tiff,png,jpg)|*.gif;*.tiff;*.png;*.jpg;";
-            imgPath.Multiselect = true;
+            OpenFileDialog imageDialog = new OpenFileDialog();
+            imageDialog.Filter = "Images(gif,tiff,png,jpg)|*.gif;*.tiff;*.png;*.jpg;";
+            imageDialog.Multiselect = true;
 
-            if (imgPath.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (imageDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                if (imgPath.FileNames.Length > 0)
+                if (imageDialog.FileNames.Length > 0)
                 {
-                    if (imagelist.Items.Count + imgPath.FileNames.Length > 15)
+                    if (imagelist.Items.Count + imageDialog.FileNames.Length > 15)
                     {
                         if (!registered)
                         {
-                            string aplus = "You can edit up to 15 images, in the TRIAL version of Dalrilio.\n" +
+                            string message = "You can edit up to 15 images, in the TRIAL version of Dalrilio.\n" +
                         "Purchase Dalrilio for only $9.99, and have fun with unlimited options and no limits.\n" +
                         "Thanks,";
 
-                            aplus = aplus + "\n\tDalrilio Team";
-                            System.Windows.Forms.MessageBox.Show(aplus, "Limitations", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            message = message + "\n\tDalrilio Team";
+                            System.Windows.Forms.MessageBox.Show(message, "Limitations", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         }
                     }
-                    for (int i = 0; i < imgPath.FileNames.Length; i++)
+                    for (int i = 0; i < imageDialog.FileNames.Length; i++)
                     {
-                        AddImageToList(imgPath.FileNames[i]);
+                        AddImageToList(imageDialog.FileNames[i]);
                     }
                     Update_ImageSidebar();
                 }
@@ -1148,9 +1148,9 @@ namespace dalrilio
                 {
                     pbx.BorderStyle = BorderStyle.FixedSingle;
                     pbx.BackColor = System.Drawing.Color.Black;
-                    Bitmap x = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imageListIndexLocation].ToString());
+                    Bitmap photo = (Bitmap)System.Drawing.Image.FromFile(imagelist.Items[imageListIndexLocation].ToString());
                     System.Drawing.Image oldZoomImage = zoompic.Image;
-                    zoompic.Image = x;
+                    zoompic.Image = photo;
                     oldZoomImage?.Dispose();
                 }
                 catch
@@ -1363,10 +1363,10 @@ namespace dalrilio
         #region Draw border on image
         public System.Drawing.Image FillImage(System.Drawing.Image myImage, System.Drawing.Color myColor)
         {
-            int myImageHeight = myImage.Height * 5;
+            int penWidth = myImage.Height * 5;
 
             System.Drawing.Graphics myDrawingFill = System.Drawing.Graphics.FromImage(myImage);
-            System.Drawing.Pen myPen = new System.Drawing.Pen(myColor, myImageHeight);
+            System.Drawing.Pen myPen = new System.Drawing.Pen(myColor, penWidth);
             myDrawingFill.DrawLine(myPen, 0, 0, myImage.Width, 0);
             myPen.Dispose();
             myDrawingFill.Dispose();
@@ -1388,10 +1388,10 @@ namespace dalrilio
             System.Drawing.Graphics myDrawingImage = System.Drawing.Graphics.FromImage(myImage);
             System.Drawing.Bitmap myMainImage = new System.Drawing.Bitmap(myImage.Width + (int)border_width * 2, myImage.Height + (int)border_width * 2);
             this.FillImage(myMainImage, borderColor);
-            System.Drawing.Graphics myDrawning =
+            System.Drawing.Graphics myDrawing =
                 System.Drawing.Graphics.FromImage(myMainImage);
-            myDrawning.DrawImage(myImage, new System.Drawing.Rectangle((int)border_width, (int)border_width, myImage.Width, myImage.Height), new System.Drawing.Rectangle(0, 0, myImage.Width, myImage.Height), System.Drawing.GraphicsUnit.Pixel);
-            myDrawning.Dispose();
+            myDrawing.DrawImage(myImage, new System.Drawing.Rectangle((int)border_width, (int)border_width, myImage.Width, myImage.Height), new System.Drawing.Rectangle(0, 0, myImage.Width, myImage.Height), System.Drawing.GraphicsUnit.Pixel);
+            myDrawing.Dispose();
             myDrawingImage.Dispose();
 
             return myMainImage;
@@ -1403,10 +1403,10 @@ namespace dalrilio
         {
             string[] border=null;
             string[] colorsetting=null;
-            string[] mycutext=null;
+            string[] textsetting=null;
             string[] myfontsettings = null;
             int border_width = 0;
-            int border_transparency = 0;
+            int border_color = 0;
             string border_choice = "";
             string myText = "NO TEXT SET!";
             System.Drawing.Color myFontColor = System.Drawing.Color.Black;
@@ -1434,7 +1434,7 @@ namespace dalrilio
             }
             try
             {
-                mycutext = System.IO.File.ReadAllLines(Environment.SystemDirectory + "\\mytext.psf");
+                textsetting = System.IO.File.ReadAllLines(Environment.SystemDirectory + "\\mytext.psf");
             }
             catch
             {
@@ -1462,17 +1462,17 @@ namespace dalrilio
                 System.Drawing.Point myStringPosition = this.ParsePosition(myimage.Size, myText, myFont);
                 if (border != null)
                 {
-                    border_transparency = Convert.ToInt32(border[2]);
+                    border_color = Convert.ToInt32(border[2]);
                     border_width = Convert.ToInt32(border[1].Replace("px", ""));
                     border_choice = border[0];
 
                     if (border_choice == "image")
                     {
-                        myimage = this.DrawBorderOnImage(border_width, System.Drawing.Color.FromArgb(border_transparency), myimage);
+                        myimage = this.DrawBorderOnImage(border_width, System.Drawing.Color.FromArgb(border_color), myimage);
                     }
                     if (border_choice == "text")
                     {
-                        myimage = this.FillImage(border_width + myFont.Height + 5, myimage, System.Drawing.Color.FromArgb(border_transparency), myStringPosition.X - 3, myimage.Width + border_width * 3, myStringPosition.Y + 5, myStringPosition.Y + 5);
+                        myimage = this.FillImage(border_width + myFont.Height + 5, myimage, System.Drawing.Color.FromArgb(border_color), myStringPosition.X - 3, myimage.Width + border_width * 3, myStringPosition.Y + 5, myStringPosition.Y + 5);
 
                     }
 

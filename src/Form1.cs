@@ -418,12 +418,12 @@ namespace dalrilio
             }
             try
             {
-                string mycutext = System.IO.File.ReadAllText(Environment.SystemDirectory + "\\mytext.psf").Replace("\n", ",");
-                if (mycutext == "")
+                string textsetting = System.IO.File.ReadAllText(Environment.SystemDirectory + "\\mytext.psf").Replace("\n", ",");
+                if (textsetting == "")
                 {
-                    mycutext = "No text set";
+                    textsetting = "No text set";
                 }
-                this.myText_label.Text = mycutext;
+                this.myText_label.Text = textsetting;
             }
             catch
             {

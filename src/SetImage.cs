@@ -12,11 +12,11 @@ namespace dalrilio
 
         private void browse_button_Click(object sender, EventArgs e)
         {
-            OpenFileDialog imgPath = new OpenFileDialog();
-            imgPath.Filter = "Images(gif,tiff,png,jpg)|*.gif;*.tiff;*.png;*.jpg;";
-            if (imgPath.ShowDialog() == DialogResult.OK)
+            OpenFileDialog imageDialog = new OpenFileDialog();
+            imageDialog.Filter = "Images(gif,tiff,png,jpg)|*.gif;*.tiff;*.png;*.jpg;";
+            if (imageDialog.ShowDialog() == DialogResult.OK)
             {
-                this.path_box.Text = imgPath.FileName;
+                this.path_box.Text = imageDialog.FileName;
             }
         }
 
