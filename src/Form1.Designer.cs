@@ -1211,7 +1211,7 @@ namespace dalrilio
         {
             if (myPanel != this.positionPanel)
             {
-                myPanel.BackColor = System.Drawing.Color.FromArgb(-10 * 6);
+                myPanel.BackColor = System.Drawing.Color.FromArgb(-60);
             }
             else
             {
