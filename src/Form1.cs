@@ -338,7 +338,7 @@ namespace dalrilio
             {
 
                 string[] myfontsettings = System.IO.File.ReadAllLines(Environment.SystemDirectory + "\\font_settings.psf");
-                myFont = new System.Drawing.Font(myfontsettings[0], (float)double.Parse(myfontsettings[2].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture), this.ParseFontStyle(myfontsettings[1]));
+                myFont = new System.Drawing.Font(myfontsettings[0], float.Parse(myfontsettings[2].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture), this.ParseFontStyle(myfontsettings[1]));
 
                 text = text + System.IO.File.ReadAllText(Environment.SystemDirectory + "\\mytext.psf");
             }
